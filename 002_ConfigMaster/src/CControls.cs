@@ -210,7 +210,7 @@ namespace ConfigControls
         {
             EndEditing();
             XElement config = new XElement("CONFIG", new XElement("EEPROM", BitConverter.ToString(GetEEPROM()).Replace("-", "")));
-            for (int row = 0; row < KeyRows; row++)
+            for (int row = 0, rows = KeyRows; row < rows; row++)
             {
                 config.Add(new XElement("KEY", new XAttribute("row", row), Get_Tvalues(row)));
             }
@@ -231,10 +231,10 @@ namespace ConfigControls
                 eep[i] = Convert.ToByte(hex.Substring(i * 2, 2), 16);
             }
             SetEEPROM(eep);
-            for (int row = 0; row < KeyRows; row++)
+            Dictionary<int, string> labels = config.Elements("KEY").ToDictionary(k => (int)k.Attribute("row"), k => k.Value);
+            for (int row = 0, rows = KeyRows; row < rows; row++)
             {
-                XElement key = config.Elements("KEY").FirstOrDefault(k => (int)k.Attribute("row") == row);
-                Set_Tvalues(row, key == null ? "" : key.Value);
+                Set_Tvalues(row, labels.ContainsKey(row) ? labels[row] : "");
             }
             ShowStamps(eep);
             currentFile = path;
