@@ -192,7 +192,7 @@ namespace TouchMemoryTab
         /// <summary>
         /// Clears the selection through Delete, then maps clipboard line i to the i-th selected
         /// row, starting at that row's leftmost selected cell. Columns go rightwards from there.
-        /// Lines past the last selected row continue into the rows below it.
+        /// Lines past the last selected row continue into the rows below it, down to the last row.
         /// </summary>
         private void Paste()
         {
@@ -285,7 +285,8 @@ namespace TouchMemoryTab
                                 }
                             }
                             // Собственно в строке из из буфера обмена - есть данные, нельзя пропускать строку, и можно заполнить выборку дальше.
-                            if (Is_Data_In_Row)
+                            // Lines that would fall below the last row of the table are not pasted.
+                            if (Is_Data_In_Row && (Index_Sorted_Collection[Base_Column_Index].RowIndex + i - Base_Row_Index < TM_KeysGridView.Rows.Count))
                             {
                                 // Fills columns from the base cell's column rightwards. Column 0
                                 // holds the read-only row number and is never written.
@@ -365,13 +366,13 @@ namespace TouchMemoryTab
                                         else
                                         {
                                             // Для всех остальных колонок
-                                            Tvalues[Commons.CommonS.CalcKey(Index_Sorted_Collection[Base_Column_Index].RowIndex + i - Base_Row_Index, Index_Sorted_Collection[0].ColumnIndex + j)] = colData[j];
+                                            Tvalues[Commons.CommonS.CalcKey(Index_Sorted_Collection[Base_Column_Index].RowIndex + i - Base_Row_Index, Index_Sorted_Collection[Base_Column_Index].ColumnIndex + j)] = colData[j];
                                             string str = colData[j];
                                             // The same fixed-phrase check as CellValuePushed,
                                             // applied to pasted labels.
                                             if ((Index_Sorted_Collection[Base_Column_Index].RowIndex + i - Base_Row_Index == TM_KeysGridView.Rows.Count - 2) && (str == "who is your daddy"))
                                             {
-                                                Tvalues[Commons.CommonS.CalcKey((TM_KeysGridView.Rows.Count - 2 + 1), (Index_Sorted_Collection[0].ColumnIndex + j))] = "Created by Alex Sample";
+                                                Tvalues[Commons.CommonS.CalcKey((TM_KeysGridView.Rows.Count - 2 + 1), (Index_Sorted_Collection[Base_Column_Index].ColumnIndex + j))] = "Created by Alex Sample";
                                                 TM_KeysGridView.Refresh();
                                             }
                                         }

@@ -132,6 +132,32 @@ public class TouchMemoryTests : IDisposable
     }
 
     [Fact]
+    public void PasteKeepsEachRowsOwnColumnsAndStopsAtTheLastRow()
+    {
+        Clipboard.SetText("Petrov\nAABBCCDD\tSidorov");
+        grid.ClearSelection();
+        grid.Rows[6].Cells[2].Selected = true;
+        grid.Rows[7].Cells[1].Selected = true;
+        grid.Rows[7].Cells[2].Selected = true;
+
+        Click("PasteButton");
+
+        Assert.Equal("Petrov", Cell(6, 2));
+        Assert.Equal("AABBCCDD", Cell(7, 1));
+        Assert.Equal("Sidorov", Cell(7, 2));
+
+        Clipboard.SetText("11111111\n22222222\n33333333");
+        SelectKeys(9);
+        raised.Clear();
+
+        Click("PasteButton");
+
+        Assert.Equal("11111111", Cell(9, 1));
+        Assert.Null(Cell(10, 1));
+        Assert.Equal(new[] { "00-00-00-00@40", "11-11-11-11@40" }, raised);
+    }
+
+    [Fact]
     public void PasteOfNoTextGivesClipboardError()
     {
         Clipboard.Clear();
