@@ -25,7 +25,7 @@ namespace ConfigMaster
             ///поможем пользователю в ожидании зппуска
             //показ заставки при запуске.
             string exe_version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
-            // The splash is shown before the slow form construction and hidden at the end of the
+            // The splash is shown before the slow form construction and closed at the end of the
             // constructor, so it stays up only while Form1 is being built.
             Form splash = new Form
                 {
@@ -62,7 +62,7 @@ namespace ConfigMaster
             // Index 2 is "9600" in the combo list, so the Modbus speed starts at 9600 unless the
             // user picks another.
             ModbusSpeedComboBox.SelectedIndex = 2;
-            splash.Hide();
+            splash.Close();
         }
 
 
