@@ -113,7 +113,7 @@ namespace ConfigMaster
         /// меняет флажок в главное
         /// загловке формы на * если делается модификация текущих параметров
 
-        private void m16_OnModify()
+        private void M8Panel_OnModify()
         {
             // Strip any existing asterisk before appending one, so repeated modifications leave
             // exactly one trailing "*" instead of "**...".
@@ -124,7 +124,7 @@ namespace ConfigMaster
         /// Передает информацию о текущем состоянии
         /// в строку статуса
 
-        private void m16_OnStatusChange(CommonS.Status St)
+        private void M8Panel_OnStatusChange(CommonS.Status St)
         {
             StatuString.StatusString = St;
         }
@@ -296,7 +296,7 @@ namespace ConfigMaster
                M8Panel.EEPROM[1816] = 0x00; // затираем последний для контрольной суммы порог1
                
                // Handing out the EEPROM image is treated as the save point, so the modified marker
-               // is dropped here; m16_OnModify puts it back on the next edit.
+               // is dropped here; M8Panel_OnModify puts it back on the next edit.
                this.Text = this.Text.Replace("*", "");
 
                return M8Panel.EEPROM;
@@ -360,8 +360,8 @@ namespace ConfigMaster
             {
                 // Handlers from M8Panel are attached on Load, while MainPanel's are attached in
                 // InitializeComponent.
-                M8Panel.OnModify += new WpfMasterGui.M8.Mod(m16_OnModify);
-                M8Panel.OnStatusChange += new M8.CHANGESTATUS(m16_OnStatusChange);
+                M8Panel.OnModify += new WpfMasterGui.M8.Mod(M8Panel_OnModify);
+                M8Panel.OnStatusChange += new M8.CHANGESTATUS(M8Panel_OnStatusChange);
             }
 
 
