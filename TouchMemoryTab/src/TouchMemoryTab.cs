@@ -714,9 +714,9 @@ namespace TouchMemoryTab
             XmlNode xRoot = xDoc.DocumentElement;
             XmlElement Key_Check_State = xDoc.CreateElement("Проверка_Корректности");
             // Stores the state as the text "True" or "False".
-            XmlText Key_RWAP_Ch_op_text = xDoc.CreateTextNode(CorrectionMB.Checked.ToString());
-            Key_Check_State.AppendChild(Key_RWAP_Ch_op_text);
-            bool ptov = false;
+            XmlText Key_Check_State_text = xDoc.CreateTextNode(CorrectionMB.Checked.ToString());
+            Key_Check_State.AppendChild(Key_Check_State_text);
+            bool replaced = false;
             // An existing element with this name is replaced in place; otherwise a new one is
             // appended, so repeated toggles do not add copies.
             foreach (XmlNode xnode in xDoc.DocumentElement.ChildNodes)
@@ -725,10 +725,10 @@ namespace TouchMemoryTab
                 if (name == "Проверка_Корректности")
                 {
                     xRoot.ReplaceChild(Key_Check_State, xnode);
-                    ptov = true;
+                    replaced = true;
                 }
             }
-            if (ptov == false)
+            if (replaced == false)
             {
                 xRoot.AppendChild(Key_Check_State);
             }
