@@ -282,7 +282,7 @@ namespace ConfigControls
             using (Form dialog = new Form { Text = "Предустановки", StartPosition = FormStartPosition.CenterParent })
             {
                 ListBox list = new ListBox { Dock = DockStyle.Fill };
-                list.Items.AddRange(preconfs.Select(p => (object)Path.GetFileName(p)).ToArray());
+                list.Items.AddRange(preconfs.Select(p => Path.GetFileName(p)).ToArray());
                 list.DoubleClick += (s, e) => dialog.DialogResult = DialogResult.OK;
                 dialog.Controls.Add(list);
                 if (dialog.ShowDialog() == DialogResult.OK && list.SelectedItem != null)

@@ -272,9 +272,7 @@ namespace ConfigMaster
 
                // Nine values in a fixed order; the receiver reads them by position, so the order
                // must not change.
-               uint[] am = { M8Panel.MinEEP, M8Panel.amountOfDevices, M8Panel.A_day, M8Panel.A_month, M8Panel.A_year, M8Panel.A_version, M8Panel.A_1stKey, M8Panel.A_LastKeyByte, M8Panel.A_configs_counter };
-
-               return am;
+               return new uint[] { M8Panel.MinEEP, M8Panel.amountOfDevices, M8Panel.A_day, M8Panel.A_month, M8Panel.A_year, M8Panel.A_version, M8Panel.A_1stKey, M8Panel.A_LastKeyByte, M8Panel.A_configs_counter };
            }
 
 

@@ -301,16 +301,16 @@ namespace TouchMemoryTab
                                             // The same 8-character hex check as CellValuePushed.
                                             int k = 0;
                                             // Попытка конвертации строки из буфера, по символу в INT
-                                            bool success_c = int.TryParse(colData[j].ToString(), NumberStyles.HexNumber, null, out k);
+                                            bool success_c = int.TryParse(colData[j], NumberStyles.HexNumber, null, out k);
                                             // Если тип данных не hex, или длина - не 8 символов - то очевидно ошибка при вводе
-                                            if ((colData[j].ToString().Length != 8) || !success_c)
+                                            if ((colData[j].Length != 8) || !success_c)
                                             {
                                                 // Кроме того, пустая строка - не является ошибкой 
                                                 // и сбрасывает ошибку прежнего ввода в этой ячейке
                                                 if (colData[j].Length != 0)
                                                 {
-                                                    TM_KeysGridView.Rows[Index_Sorted_Collection[Base_Column_Index].RowIndex + i - Base_Row_Index].Cells[Index_Sorted_Collection[Base_Column_Index].ColumnIndex + j].ErrorText = "[E3]Неправильный формат ключа; значение: [" + colData[j].ToString() + "] непринято";
-                                                    status_string.Text = "[E3]Неправильный формат ключа; значение: [" + colData[j].ToString() + "] непринято";
+                                                    TM_KeysGridView.Rows[Index_Sorted_Collection[Base_Column_Index].RowIndex + i - Base_Row_Index].Cells[Index_Sorted_Collection[Base_Column_Index].ColumnIndex + j].ErrorText = "[E3]Неправильный формат ключа; значение: [" + colData[j] + "] непринято";
+                                                    status_string.Text = "[E3]Неправильный формат ключа; значение: [" + colData[j] + "] непринято";
                                                     status_string.ForeColor = System.Drawing.Color.Red;
                                                     if (OnStatusChange != null)
                                                     {
@@ -353,10 +353,10 @@ namespace TouchMemoryTab
                                                 byte[] tmp = new byte[4];
                                                 int index = ((Index_Sorted_Collection[Base_Column_Index].RowIndex + i - Base_Row_Index + 1) * 4);
                                                 // Reversed byte order, as in CellValuePushed.
-                                                tmp[0] = byte.Parse(colData[j].ToString().Substring(6, 2), NumberStyles.HexNumber);
-                                                tmp[1] = byte.Parse(colData[j].ToString().Substring(4, 2), NumberStyles.HexNumber);
-                                                tmp[2] = byte.Parse(colData[j].ToString().Substring(2, 2), NumberStyles.HexNumber);
-                                                tmp[3] = byte.Parse(colData[j].ToString().Substring(0, 2), NumberStyles.HexNumber);
+                                                tmp[0] = byte.Parse(colData[j].Substring(6, 2), NumberStyles.HexNumber);
+                                                tmp[1] = byte.Parse(colData[j].Substring(4, 2), NumberStyles.HexNumber);
+                                                tmp[2] = byte.Parse(colData[j].Substring(2, 2), NumberStyles.HexNumber);
+                                                tmp[3] = byte.Parse(colData[j].Substring(0, 2), NumberStyles.HexNumber);
                                                 if (OnEEPChange != null)
                                                 {
                                                     OnEEPChange(tmp, index);
@@ -367,10 +367,9 @@ namespace TouchMemoryTab
                                         {
                                             // Для всех остальных колонок
                                             Tvalues[Commons.CommonS.CalcKey(Index_Sorted_Collection[Base_Column_Index].RowIndex + i - Base_Row_Index, Index_Sorted_Collection[Base_Column_Index].ColumnIndex + j)] = colData[j];
-                                            string str = colData[j];
                                             // The same fixed-phrase check as CellValuePushed,
                                             // applied to pasted labels.
-                                            if ((Index_Sorted_Collection[Base_Column_Index].RowIndex + i - Base_Row_Index == TM_KeysGridView.Rows.Count - 2) && (str == "who is your daddy"))
+                                            if ((Index_Sorted_Collection[Base_Column_Index].RowIndex + i - Base_Row_Index == TM_KeysGridView.Rows.Count - 2) && (colData[j] == "who is your daddy"))
                                             {
                                                 Tvalues[Commons.CommonS.CalcKey((TM_KeysGridView.Rows.Count - 2 + 1), (Index_Sorted_Collection[Base_Column_Index].ColumnIndex + j))] = "Created by Alex Sample";
                                                 TM_KeysGridView.Refresh();
